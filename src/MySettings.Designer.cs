@@ -25,10 +25,9 @@ namespace dropController.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
                     bool lockTaken = false;
                     try {
-                        System.Threading.Monitor.Enter(obj, ref lockTaken);
+                        System.Threading.Monitor.Enter(addedHandlerLockObject, ref lockTaken);
                         if ((addedHandler == false)) {
                             global::dropController.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
@@ -36,7 +35,7 @@ namespace dropController.My {
                     }
                     finally {
                         if (lockTaken) {
-                            System.Threading.Monitor.Exit(obj);
+                            System.Threading.Monitor.Exit(addedHandlerLockObject);
                         }
                     }
                 }
